@@ -56,6 +56,9 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese_Dialogs=new string[IndexSize];
 		
 		UN_KEY_COMMONLANG=new int[IndexSize];
+		// Positions that the table below does not fill write to the unused key "LANG99".
+		for(int i=0; i<IndexSize; i++)
+			UN_KEY_COMMONLANG[i]=99;
 
 		//INDEX FOR COMMON SCENE(LANG)
 
@@ -134,7 +137,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG[55]=55;
 		UN_KEY_COMMONLANG[56]=56;
 		
-		UN_KEY_COMMONLANG[56]=57;
+		UN_KEY_COMMONLANG[57]=57;
 		
 		#region Default_UI_Words
 		//Default Words============
@@ -220,7 +223,7 @@ public class LanguageLoader : MonoBehaviour {
 		
 		USA[55]="Congratulations";
 		USA[56]="Times Up";
-		USA[56]="Previous Episode";
+		USA[57]="Previous Episode";
 		#endregion
 		
 		
@@ -300,7 +303,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[54]="Jugar";
 		Spanish[55]="Enhorabuena";
 		Spanish[56]="Se acabó el tiempo";
-		Spanish[56]="Anterior Episodio";
+		Spanish[57]="Anterior Episodio";
 		
 		
 		//Portuguese-------------         	
@@ -379,7 +382,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese[54]="Jogar";
 		Portuguese[55]="Parabéns";
 		Portuguese[56]="Tiempo Esgotado";
-		Portuguese[56]="Anterior Episódio";
+		Portuguese[57]="Anterior Episódio";
 
 
 		// UN_KEY restarts at 0 for each SceenKey group and counts up without gaps. For example,

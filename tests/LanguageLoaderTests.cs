@@ -29,7 +29,9 @@ public class LanguageLoaderTests {
 	public void FirstLaunchWritesEnglishAndEveryDialogLine () {
 		PlayerPrefs.SetInt("GLC",0);
 		PlayerPrefs.SetInt("SelectedLanuuage",0);
+		PlayerPrefs.SetString("LANG0","");
 		PlayerPrefs.SetString("LANG3","");
+		PlayerPrefs.SetString("LANG56","");
 		foreach(int n in Scenes)
 			for(int k=0; k<=10; k++)
 				PlayerPrefs.SetString(n+"DialogGet"+k,"");
@@ -40,7 +42,9 @@ public class LanguageLoaderTests {
 		Assert.Equal(1,PlayerPrefs.GetInt("SelectedLanuuage"));
 		Call(loader,"Update");
 
+		Assert.Equal("Play",PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Options",PlayerPrefs.GetString("LANG3"));
+		Assert.Equal("Times Up",PlayerPrefs.GetString("LANG56"));
 		Assert.Equal("*The line goes silent*     ",PlayerPrefs.GetString("11DialogGet3"));
 		Assert.Equal(1,PlayerPrefs.GetInt("11CharGet3"));
 		Assert.False(AppCount.LanguageChanged);
@@ -57,10 +61,14 @@ public class LanguageLoaderTests {
 	public void PickingALanguageRewritesTheWordsAndSavesIt () {
 		LanguageLoader loader=Launch();
 		Pick(loader,2);
+		Assert.Equal("Jugar",PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Opciones",PlayerPrefs.GetString("LANG3"));
+		Assert.Equal("Se acabó el tiempo",PlayerPrefs.GetString("LANG56"));
 		Assert.Equal(2,PlayerPrefs.GetInt("SelectedLanuuage"));
 		Pick(loader,3);
+		Assert.Equal("Jogar",PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Opções",PlayerPrefs.GetString("LANG3"));
+		Assert.Equal("Tiempo Esgotado",PlayerPrefs.GetString("LANG56"));
 		Assert.Equal(3,PlayerPrefs.GetInt("SelectedLanuuage"));
 	}
 
