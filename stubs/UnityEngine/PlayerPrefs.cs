@@ -44,7 +44,7 @@ namespace UnityEngine {
 		}
 
 		public static int GetInt (string key) {
-			return Prefs.TryGetValue(key,out object value) && value is int ? (int)value : 0;
+			return Prefs.GetValueOrDefault(key) is int value ? value : 0;
 		}
 
 		public static void SetString (string key, string value) {
@@ -52,7 +52,7 @@ namespace UnityEngine {
 		}
 
 		public static string GetString (string key) {
-			return Prefs.TryGetValue(key,out object value) ? value as string ?? "" : "";
+			return Prefs.GetValueOrDefault(key) as string ?? "";
 		}
 	}
 }
