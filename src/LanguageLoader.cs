@@ -748,6 +748,174 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs[76]="*Congratulations you have completed Mystery Case – The Kidnapping Episode 1.    ";
 		USA_Dialogs[77]="*To unlock the next chapter into Mr. White’s murder, collect all special items hidden across the 8 game levels.*    ";
 
+		//Spanish_Dialogs
+		Spanish_Dialogs[0]="Hola, señora White. Soy el teniente Ray Bennet. ¿Tengo entendido que han secuestrado a su marido?\t ";
+		Spanish_Dialogs[1]="Hola, teniente. Me temo que sí. Pase, por favor.      ";
+		Spanish_Dialogs[2]="Al volver del trabajo encontré una nota de rescate que exige 300.000 dólares en efectivo; si no, matarán a Edward.   \t";
+		Spanish_Dialogs[3]="¿Le importa si echo un vistazo a la nota de rescate?  \t";
+		Spanish_Dialogs[4]="En absoluto, detective, debe de estar por aquí en alguna parte.  \t";
+		Spanish_Dialogs[5]="*Suena el teléfono*      ";
+		Spanish_Dialogs[6]="¿Hola? Edward… ¿eres tú?\t";
+		Spanish_Dialogs[7]="Sí, Edward, haré todo lo que pidan, solo diles que no te hagan daño. Edward… Edward…\t  ";
+		Spanish_Dialogs[8]="*La línea se queda en silencio*     ";
+		Spanish_Dialogs[9]="Era Edward, dijo que estará bien siempre que yo haga exactamente lo que quieren los secuestradores.    ";
+		Spanish_Dialogs[10]="Además, no quieren que avise a la policía.\t";
+		Spanish_Dialogs[11]="Quieren que ponga el dinero en una bolsa y la lance desde un avión en una zona apartada cerca del bosque.\t  ";
+		Spanish_Dialogs[12]="Parece un trabajo profesional, señora White. La llamada no duró lo suficiente para rastrear la ubicación.  \t";
+		Spanish_Dialogs[13]="Tenemos que idear un plan.\t";
+		Spanish_Dialogs[14]="Vamos al estudio, allí podremos hablar de nuestras opciones.\t";
+		Spanish_Dialogs[15]="¿Sabe pilotar, señora White?\t";
+		Spanish_Dialogs[16]="Pues sí, detective. Supongo que quien lo secuestró nos conoce muy bien.   \t";
+		Spanish_Dialogs[17]="Como no tenemos muchas pistas, no nos queda más remedio que hacer lo que piden.\t  ";
+		Spanish_Dialogs[18]="Pediremos al banco billetes con números de serie registrados para poder rastrearlos después.     \t";
+		Spanish_Dialogs[19]="Entonces me encargaré del dinero.  \t";
+		Spanish_Dialogs[20]="¿Le importa si echo un vistazo por aquí?\t  ";
+		Spanish_Dialogs[21]="Claro, adelante, detective.   \t";
+
+		Spanish_Dialogs[22]="Señora White, tendrá que hacer esto sola. ¿Está segura de que podrá arreglárselas?\t  ";
+		Spanish_Dialogs[23]="Bueno, detective, no parece que tenga mucha elección, ¿verdad? Quiero a mi marido sano y salvo.\t  ";
+		Spanish_Dialogs[24]="Lo entiendo. Estaremos a una distancia prudente de usted.   \t";
+		Spanish_Dialogs[25]="En cuanto localicemos la zona, pasará un coche sin distintivos para que podamos ver bien a los secuestradores.  \t";
+		Spanish_Dialogs[26]="Gracias, detective.   \t";
+
+		Spanish_Dialogs[27]="Parece que se nos escaparon los secuestradores. Pero quizá dejaron alguna pista aquí, será mejor que eche un vistazo.\t";
+		Spanish_Dialogs[28]="Parece que estamos en un callejón sin salida, señora White. Supongo que ahora tendremos que esperar a que usen el dinero.\t";
+		Spanish_Dialogs[29]="Aunque dejaron la bolsa después de llevarse el dinero del rescate.     ";
+		Spanish_Dialogs[30]="Qué extraño. ¿Quizá temían que los rastrearan? \t    ";
+		Spanish_Dialogs[31]="Quizá. Veré qué puedo hacer.    ";
+		Spanish_Dialogs[32]="Además, su marido estaba preocupado antes del secuestro. No sabrá usted nada de eso, ¿verdad?\t  ";
+		Spanish_Dialogs[33]="Lo siento, detective. A mí no me dijo nada.     ";
+		Spanish_Dialogs[34]="De acuerdo. Le sugiero que vuelva a casa y espere por si vuelven a llamar. Yo echaré un vistazo a ver si encuentro algo más.\t  ";
+		Spanish_Dialogs[35]="*La señora White sube a su coche y se marcha*      ";
+
+		Spanish_Dialogs[36]="El señor y la señora White volaban a menudo, quizá debería revisar sus taquillas en el aeropuerto a ver si encuentro algo.\t   ";
+		Spanish_Dialogs[37]="Algo aquí no encaja. ¿Por qué vaciarían los secuestradores la bolsa en el lugar, arriesgándose a que los atraparan?   \t";
+		Spanish_Dialogs[38]="En fin, quizá encuentre algo aquí que me ayude a entender lo que pasa.    ";
+		Spanish_Dialogs[39]="Supongo que debería ir a la oficina de la señora White y averiguar si sabe algo.  \t";
+		Spanish_Dialogs[40]="Buenos días, señora White. ¿Ha sabido algo de su marido o de los secuestradores?  \t";
+		Spanish_Dialogs[41]="Por desgracia no, detective. Estoy preocupada.\t  ";
+		Spanish_Dialogs[42]="Yo también lo estaría. Por cierto, su marido fue a ver a su hijastra una semana antes del secuestro. No sabrá usted nada de eso, ¿verdad?\t  ";
+		Spanish_Dialogs[43]="Sé que él y Lisa están muy unidos y que la visitaba a menudo.\t";
+		Spanish_Dialogs[44]="Pero no puedo ayudarle más en eso, porque sus asuntos se los guardaban para ellos.\t";
+		Spanish_Dialogs[45]="Verá, soy la madrastra de Lisa y a ella le ha costado aceptarme como madre.    ";
+		Spanish_Dialogs[46]="Así que siempre les he dejado su espacio.\t";
+		Spanish_Dialogs[47]="Lo entiendo, señora White. ¿Le importa si echo un vistazo a su oficina?\t";
+		Spanish_Dialogs[48]="No veo de qué puede servir, pero adelante.   ";
+		Spanish_Dialogs[49]="Solo quiero asegurarme de que no hay micrófonos ocultos en su oficina.\t";
+		Spanish_Dialogs[50]="*Suena el móvil*   ";
+		Spanish_Dialogs[51]="Buenas tardes, sargento. Es una noticia terrible, señor. Yo mismo se lo diré a la señora White.    ";
+		Spanish_Dialogs[52]="*Cuelga el teléfono*    ";
+		Spanish_Dialogs[53]="Me acaban de avisar, al parecer los secuestradores dispararon al señor White y arrojaron su cuerpo al río.\t";
+		Spanish_Dialogs[54]="No sé cómo darle la noticia a la señora White.\t ";
+		Spanish_Dialogs[55]="Seguramente está en los juzgados ahora, supongo que debería ir allí.\t";
+		Spanish_Dialogs[56]="Hola, señora White. Tengo malas noticias. Hemos encontrado a su marido.\t  ";
+		Spanish_Dialogs[57]="Le dispararon y lo arrojaron al río.\t   ";
+		Spanish_Dialogs[58]="¡¡¡Dios mío!!!\t  ";
+		Spanish_Dialogs[59]="Lo siento, señora White.    ";
+		Spanish_Dialogs[60]="Lo siento, esto es demasiado para mí. Necesito un momento a solas. Discúlpeme, por favor. \t  ";
+		Spanish_Dialogs[61]="Pobrecita. Perder a su marido de una forma tan terrible. Parece que con las prisas se dejó algunas de sus cosas.  \t";
+		Spanish_Dialogs[62]="Será mejor que las recoja para que no pierda nada importante.   \t";
+		Spanish_Dialogs[63]="La señora White ha organizado el funeral de su marido. Supongo que debería ir.\t  ";
+		Spanish_Dialogs[64]="*Tras el funeral hay una breve discusión entre Lisa y la señora White, y Lisa se marcha furiosa.*   ";
+		Spanish_Dialogs[65]="Parece que Lisa culpa a su madrastra de la muerte de su padre.\t  ";
+		Spanish_Dialogs[66]="Parece que a Lisa se le cayó algo al irse corriendo. Será mejor que vaya a ver qué es.  \t";
+		Spanish_Dialogs[67]="La víctima estaba preocupada antes de su asesinato. Y su hija es la única con quien compartió sus inquietudes.  \t";
+		Spanish_Dialogs[68]="Espero que Lisa pueda arrojar algo de luz sobre el asunto. Iré al café a relajarme un poco, necesito despejarme.        ";
+		Spanish_Dialogs[69]="Quizá debería echar otro vistazo al informe de la autopsia, puede que se me escapara algo.  \t";
+		Spanish_Dialogs[70]="¿Dónde habré puesto el informe? Debe de estar por aquí en alguna parte.\t  ";
+		Spanish_Dialogs[71]="*Suena el móvil*    ";
+		Spanish_Dialogs[72]="Hola, soy el teniente Ray Bennet, ¿en qué puedo ayudarle?\t  ";
+		Spanish_Dialogs[73]="Hola, teniente. Soy Lisa White, la hija del señor White.\t   ";
+		Spanish_Dialogs[74]="Hola, Lisa. Esperaba hablar contigo, de hecho necesitaba tu ayuda para entender algunas cosas sobre el asesinato de tu padre.  \t";
+		Spanish_Dialogs[75]="Claro, detective, por eso le he llamado. Necesito verle en persona. Sé quién mató a mi padre….  \t";
+
+		Spanish_Dialogs[76]="*Enhorabuena, has completado Mystery Case – El secuestro, episodio 1.    ";
+		Spanish_Dialogs[77]="*Para desbloquear el siguiente capítulo sobre el asesinato del señor White, recoge todos los objetos especiales escondidos en los 8 niveles del juego.*    ";
+
+		//Portuguese_Dialogs
+		Portuguese_Dialogs[0]="Olá, Sra. White. Sou o tenente Ray Bennet. Seu marido foi sequestrado, não é?\t ";
+		Portuguese_Dialogs[1]="Olá, tenente. Receio que sim. Entre, por favor.      ";
+		Portuguese_Dialogs[2]="Quando voltei do trabalho, encontrei um bilhete de resgate exigindo 300.000 dólares em dinheiro, senão vão matar o Edward.   \t";
+		Portuguese_Dialogs[3]="Posso dar uma olhada no bilhete de resgate?  \t";
+		Portuguese_Dialogs[4]="Claro, detetive, deve estar por aqui em algum lugar.  \t";
+		Portuguese_Dialogs[5]="*O telefone toca*      ";
+		Portuguese_Dialogs[6]="Alô, Edward… é você?\t";
+		Portuguese_Dialogs[7]="Sim, Edward, vou fazer tudo o que eles pedirem, só diga para não machucarem você. Edward… Edward…\t  ";
+		Portuguese_Dialogs[8]="*A linha fica muda*     ";
+		Portuguese_Dialogs[9]="Era o Edward, ele disse que vai ficar bem desde que eu faça exatamente o que os sequestradores querem.    ";
+		Portuguese_Dialogs[10]="E eles não querem que eu envolva a polícia.\t";
+		Portuguese_Dialogs[11]="Querem que eu coloque o dinheiro numa bolsa e a jogue de um avião numa área isolada perto da mata.\t  ";
+		Portuguese_Dialogs[12]="Parece um trabalho profissional, Sra. White. A ligação não durou o suficiente para rastrearmos o local.  \t";
+		Portuguese_Dialogs[13]="Precisamos bolar um plano.\t";
+		Portuguese_Dialogs[14]="Vamos para o escritório, lá podemos discutir nossas opções.\t";
+		Portuguese_Dialogs[15]="A senhora sabe pilotar, Sra. White?\t";
+		Portuguese_Dialogs[16]="Sei sim, detetive. Acho que quem o sequestrou nos conhece muito bem.   \t";
+		Portuguese_Dialogs[17]="Como não temos muitas pistas, não nos resta escolha senão fazer o que eles pedem.\t  ";
+		Portuguese_Dialogs[18]="Vamos pedir ao banco cédulas com números de série registrados para podermos rastreá-las depois.     \t";
+		Portuguese_Dialogs[19]="Então vou providenciar o dinheiro.  \t";
+		Portuguese_Dialogs[20]="Posso dar uma olhada por aqui?\t  ";
+		Portuguese_Dialogs[21]="Claro, fique à vontade, detetive.   \t";
+
+		Portuguese_Dialogs[22]="Sra. White, a senhora terá de fazer isso sozinha. Tem certeza de que consegue se virar?\t  ";
+		Portuguese_Dialogs[23]="Bem, detetive, parece que não tenho muita escolha, não é? Quero meu marido vivo e bem.\t  ";
+		Portuguese_Dialogs[24]="Entendo. Ficaremos a uma distância segura da senhora.   \t";
+		Portuguese_Dialogs[25]="Assim que localizarmos a área, um carro descaracterizado vai passar por lá para podermos ver bem os sequestradores.  \t";
+		Portuguese_Dialogs[26]="Obrigada, detetive.   \t";
+
+		Portuguese_Dialogs[27]="Parece que perdemos os sequestradores. Mas eles podem ter deixado alguma pista aqui, é melhor eu dar uma olhada.\t";
+		Portuguese_Dialogs[28]="Parece que chegamos a um beco sem saída, Sra. White. Acho que agora teremos de esperar que usem o dinheiro.\t";
+		Portuguese_Dialogs[29]="Mas eles deixaram a bolsa para trás depois de levar o dinheiro do resgate.     ";
+		Portuguese_Dialogs[30]="Que estranho. Será que tiveram medo de ser rastreados? \t    ";
+		Portuguese_Dialogs[31]="Talvez. Vou ver o que posso fazer.    ";
+		Portuguese_Dialogs[32]="Além disso, seu marido andava preocupado antes do sequestro. A senhora não saberia nada sobre isso, saberia?\t  ";
+		Portuguese_Dialogs[33]="Desculpe, detetive. Ele não me disse nada.     ";
+		Portuguese_Dialogs[34]="Justo. Sugiro que a senhora vá para casa e espere outras ligações deles. Vou dar uma olhada por aí e ver se encontro mais alguma coisa.\t  ";
+		Portuguese_Dialogs[35]="*A Sra. White entra no carro e vai embora*      ";
+
+		Portuguese_Dialogs[36]="O Sr. e a Sra. White viajavam de avião com frequência, talvez eu deva olhar os armários deles no aeroporto e ver se encontro alguma coisa.\t   ";
+		Portuguese_Dialogs[37]="Tem algo errado nisso. Por que os sequestradores esvaziariam a bolsa ali mesmo, correndo o risco de serem pegos?   \t";
+		Portuguese_Dialogs[38]="Enfim, talvez eu encontre algo por aqui que me ajude a entender as coisas.    ";
+		Portuguese_Dialogs[39]="Acho que devo ir ao escritório da Sra. White e descobrir se ela teve alguma notícia.  \t";
+		Portuguese_Dialogs[40]="Bom dia, Sra. White. Teve notícias do seu marido ou dos sequestradores?  \t";
+		Portuguese_Dialogs[41]="Infelizmente não, detetive. Estou preocupada.\t  ";
+		Portuguese_Dialogs[42]="Eu também estaria. Aliás, seu marido foi ver sua enteada uma semana antes do sequestro. A senhora não saberia nada sobre isso, saberia?\t  ";
+		Portuguese_Dialogs[43]="Sei que ele e a Lisa são muito próximos e que ele a visitava com frequência.\t";
+		Portuguese_Dialogs[44]="Mas não posso ajudar mais nesse ponto, porque eles guardavam os assuntos deles para si.\t";
+		Portuguese_Dialogs[45]="Sabe, sou madrasta da Lisa, e ela tem dificuldade em me aceitar como mãe.    ";
+		Portuguese_Dialogs[46]="Por isso sempre dei espaço a eles.\t";
+		Portuguese_Dialogs[47]="Entendo, Sra. White. Posso dar uma olhada no seu escritório?\t";
+		Portuguese_Dialogs[48]="Não vejo como isso pode ajudar, mas fique à vontade.   ";
+		Portuguese_Dialogs[49]="Só quero ter certeza de que seu escritório não está grampeado nem nada.\t";
+		Portuguese_Dialogs[50]="*O celular toca*   ";
+		Portuguese_Dialogs[51]="Boa tarde, sargento. É uma notícia terrível, senhor. Eu mesmo aviso a Sra. White.    ";
+		Portuguese_Dialogs[52]="*Desliga o telefone*    ";
+		Portuguese_Dialogs[53]="Acabei de saber, ao que parece os sequestradores atiraram no Sr. White e jogaram o corpo dele no rio.\t";
+		Portuguese_Dialogs[54]="Não sei como dar a notícia à Sra. White.\t ";
+		Portuguese_Dialogs[55]="Ela deve estar no fórum agora, acho que devo ir até lá.\t";
+		Portuguese_Dialogs[56]="Olá, Sra. White. Tenho más notícias. Encontramos seu marido.\t  ";
+		Portuguese_Dialogs[57]="Ele foi baleado e jogado no rio.\t   ";
+		Portuguese_Dialogs[58]="Meu Deus!!!\t  ";
+		Portuguese_Dialogs[59]="Sinto muito, Sra. White.    ";
+		Portuguese_Dialogs[60]="Desculpe, é demais para mim. Preciso ficar um momento sozinha. Com licença. \t  ";
+		Portuguese_Dialogs[61]="Coitada. Perder o marido de forma tão brutal. Parece que ela deixou algumas coisas para trás na pressa.  \t";
+		Portuguese_Dialogs[62]="É melhor eu recolhê-las para que ela não perca nada importante.   \t";
+		Portuguese_Dialogs[63]="A Sra. White providenciou o funeral do marido. Acho que devo ir até lá.\t  ";
+		Portuguese_Dialogs[64]="*Depois do funeral há uma breve discussão entre a Lisa e a Sra. White, e a Lisa sai furiosa.*   ";
+		Portuguese_Dialogs[65]="Parece que a Lisa culpa a madrasta pela morte do pai.\t  ";
+		Portuguese_Dialogs[66]="Parece que a Lisa deixou cair algo quando saiu correndo. É melhor eu ver o que é.  \t";
+		Portuguese_Dialogs[67]="A vítima estava preocupada antes de ser assassinada. E a filha é a única com quem ele compartilhou suas preocupações.  \t";
+		Portuguese_Dialogs[68]="Espero que a Lisa possa esclarecer o assunto. Vou ao café relaxar um pouco, preciso clarear as ideias.        ";
+		Portuguese_Dialogs[69]="Talvez eu deva dar outra olhada no laudo da autópsia, pode ser que eu tenha deixado passar algo.  \t";
+		Portuguese_Dialogs[70]="Onde foi que eu coloquei o laudo? Deve estar por aqui em algum lugar.\t  ";
+		Portuguese_Dialogs[71]="*O celular toca*    ";
+		Portuguese_Dialogs[72]="Alô, aqui é o tenente Ray Bennet, em que posso ajudar?\t  ";
+		Portuguese_Dialogs[73]="Olá, tenente. Aqui é a Lisa White, filha do Sr. White.\t   ";
+		Portuguese_Dialogs[74]="Olá, Lisa. Eu esperava falar com você, na verdade precisava da sua ajuda para entender algumas coisas sobre o assassinato do seu pai.  \t";
+		Portuguese_Dialogs[75]="Claro, detetive, é por isso que liguei. Preciso encontrá-lo pessoalmente. Sei quem matou meu pai….  \t";
+
+		Portuguese_Dialogs[76]="*Parabéns, você concluiu Mystery Case – O Sequestro, episódio 1.    ";
+		Portuguese_Dialogs[77]="*Para desbloquear o próximo capítulo sobre o assassinato do Sr. White, colete todos os itens especiais escondidos nos 8 níveis do jogo.*    ";
+
 		// Each count is the number of lines stored for that scene, matching how many entries carry
 		// that SceenKey. For example, entries 0 to 4 make 5 lines for scene 1. A reader that loops
 		// up to this count will find one key per line only while the two agree, so update the
@@ -848,11 +1016,10 @@ public class LanguageLoader : MonoBehaviour {
 				}
 				for(int i=0; i<UN_KEY.Length; i++)
 				{
-					// The Spanish and Portuguese cases write dialogue under "Dialogterm<UN_KEY>"
-					// and "Dialog<UN_KEY>", with no scene number in the key. Since UN_KEY repeats
-					// across scenes, later entries overwrite earlier ones under the same key.
-					PlayerPrefs.SetString("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString());
-					PlayerPrefs.SetString("Dialog"+UN_KEY[i],Spanish_Dialogs[i]);
+					// Each line and its speaker go under the same scene keys as in the English case,
+					// "<SceenKey>DialogGet<UN_KEY>" and "<SceenKey>CharGet<UN_KEY>".
+					PlayerPrefs.SetInt(SceenKey[i]+"CharGet"+UN_KEY[i],Character[i]);
+					PlayerPrefs.SetString(SceenKey[i]+"DialogGet"+UN_KEY[i],Spanish_Dialogs[i]);
 				}
 				break;
 			}
@@ -866,8 +1033,8 @@ public class LanguageLoader : MonoBehaviour {
 				for(int i=0; i<UN_KEY.Length; i++)
 				{
 
-					PlayerPrefs.SetString("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString());
-					PlayerPrefs.SetString("Dialog"+UN_KEY[i],Portuguese_Dialogs[i]);
+					PlayerPrefs.SetInt(SceenKey[i]+"CharGet"+UN_KEY[i],Character[i]);
+					PlayerPrefs.SetString(SceenKey[i]+"DialogGet"+UN_KEY[i],Portuguese_Dialogs[i]);
 				}
 				break;			
 			}

@@ -58,17 +58,21 @@ public class LanguageLoaderTests {
 	}
 
 	[Fact]
-	public void PickingALanguageRewritesTheWordsAndSavesIt () {
+	public void PickingALanguageRewritesTheWordsAndDialogAndSavesIt () {
+		PlayerPrefs.SetInt("11CharGet3",0);
 		LanguageLoader loader=Launch();
 		Pick(loader,2);
 		Assert.Equal("Jugar",PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Opciones",PlayerPrefs.GetString("LANG3"));
 		Assert.Equal("Se acabó el tiempo",PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("*La línea se queda en silencio*     ",PlayerPrefs.GetString("11DialogGet3"));
 		Assert.Equal(2,PlayerPrefs.GetInt("SelectedLanuuage"));
 		Pick(loader,3);
 		Assert.Equal("Jogar",PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Opções",PlayerPrefs.GetString("LANG3"));
 		Assert.Equal("Tiempo Esgotado",PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("*A linha fica muda*     ",PlayerPrefs.GetString("11DialogGet3"));
+		Assert.Equal(1,PlayerPrefs.GetInt("11CharGet3"));
 		Assert.Equal(3,PlayerPrefs.GetInt("SelectedLanuuage"));
 	}
 
