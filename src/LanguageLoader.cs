@@ -117,11 +117,11 @@ public class LanguageLoader : MonoBehaviour {
 
 		// Positions 37 to 45 map to keys with the same number, for example position 40 writes
 		// "LANG40".
-		int rt=37;
-		while(rt<=45)
+		int position=37;
+		while(position<=45)
 		{
-			UN_KEY_COMMONLANG[rt]=rt;
-			rt++;
+			UN_KEY_COMMONLANG[position]=position;
+			position++;
 		}
 
 		UN_KEY_COMMONLANG[46]=99;//not used
