@@ -983,7 +983,7 @@ public class LanguageLoader : MonoBehaviour {
 				// position as done in UpdateLanguageComplete.
 				for(int i=0; i<UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),USA[i]);
+					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],USA[i]);
 					UpdateLanguageComplete[i]=true;
 				}
 
@@ -1010,7 +1010,7 @@ public class LanguageLoader : MonoBehaviour {
 			case 2:{
 				for(int i=0; i<UN_KEY_COMMONLANG.Length;  i++)
 				{
-					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),Spanish[i]);
+					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],Spanish[i]);
 					UpdateLanguageComplete[i]=true;
 					
 				}
@@ -1026,7 +1026,7 @@ public class LanguageLoader : MonoBehaviour {
 			case 3:{
 				for(int i=0; i<UN_KEY_COMMONLANG.Length;  i++)
 				{
-					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),Portuguese[i]);
+					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],Portuguese[i]);
 					UpdateLanguageComplete[i]=true;
 					
 				}
